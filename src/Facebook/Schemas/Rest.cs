@@ -179,6 +179,65 @@ namespace FacebookSharp.Schemas.Rest {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class comment {
+        
+        private string xidField;
+        
+        private long fromidField;
+        
+        private long timeField;
+        
+        private string textField;
+        
+        private string idField;
+        
+        public string xid {
+            get {
+                return this.xidField;
+            }
+            set {
+                this.xidField = value;
+            }
+        }
+        
+        public long fromid {
+            get {
+                return this.fromidField;
+            }
+            set {
+                this.fromidField = value;
+            }
+        }
+        
+        public long time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+        
+        public string text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+        
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class links_get_response {
         
         private System.Collections.Generic.List<link> linkField;
@@ -1305,6 +1364,87 @@ namespace FacebookSharp.Schemas.Rest {
             }
             set {
                 this.privacyField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class location {
+        
+        private string streetField;
+        
+        private string cityField;
+        
+        private string stateField;
+        
+        private string countryField;
+        
+        private string zipField;
+        
+        private float latitudeField;
+        
+        private float longitudeField;
+        
+        public string street {
+            get {
+                return this.streetField;
+            }
+            set {
+                this.streetField = value;
+            }
+        }
+        
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        public string state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        
+        public string country {
+            get {
+                return this.countryField;
+            }
+            set {
+                this.countryField = value;
+            }
+        }
+        
+        public string zip {
+            get {
+                return this.zipField;
+            }
+            set {
+                this.zipField = value;
+            }
+        }
+        
+        public float latitude {
+            get {
+                return this.latitudeField;
+            }
+            set {
+                this.latitudeField = value;
+            }
+        }
+        
+        public float longitude {
+            get {
+                return this.longitudeField;
+            }
+            set {
+                this.longitudeField = value;
             }
         }
     }
